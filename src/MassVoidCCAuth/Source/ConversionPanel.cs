@@ -1,8 +1,6 @@
 using Ice.Lib;
-using Ice.Lib.ExtendedProps;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.UI.FormFunctions;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using Ice;
-using Ice.Data;
 using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Bpm;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;

@@ -1,0 +1,10 @@
+// Stand-in for the ERP framework's error raised by a business object.
+using System;
+
+namespace Ice.Common
+{
+    public class BusinessObjectException : Exception
+    {
+        public BusinessObjectException(string message) : base(message) { }
+    }
+}

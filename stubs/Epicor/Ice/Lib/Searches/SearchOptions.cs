@@ -1,0 +1,10 @@
+// Stand-in for the ERP client's search options.
+namespace Ice.Lib.Searches
+{
+    public enum DataSetMode { RowsDataSet, FirstPageDataSet }
+
+    public class SearchOptions
+    {
+        public DataSetMode DataSetMode { get; set; }
+    }
+}

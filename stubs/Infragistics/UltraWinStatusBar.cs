@@ -1,0 +1,59 @@
+// Replacement of the Infragistics status bar (Infragistics.Win.UltraWinStatusBar), built on a WinForms StatusStrip.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelSizingMode { Automatic, Spring }
+
+    public enum PanelStyle { Text, Date, Time }
+
+    /// <summary>A status bar docked at the bottom of its form, showing its panels.</summary>
+    public class UltraStatusBar : StatusStrip, ISupportInitialize
+    {
+        public UltraStatusBar()
+        {
+            Panels.ItemAdded += panel => Items.Add(panel.Label);
+        }
+
+        public KeyedItems<UltraStatusPanel> Panels { get; } = new KeyedItems<UltraStatusPanel>(panel => panel.Key);
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    /// <summary>One panel of the status bar; its text shows at once, a Date or Time panel shows the date or time.</summary>
+    public class UltraStatusPanel
+    {
+        internal readonly ToolStripStatusLabel Label = new ToolStripStatusLabel { TextAlign = ContentAlignment.MiddleLeft };
+        private PanelStyle style;
+
+        public string Key { get; set; }
+
+        public string Text
+        {
+            get { return Label.Text; }
+            set { Label.Text = value; }
+        }
+
+        public PanelSizingMode SizingMode
+        {
+            get { return Label.Spring ? PanelSizingMode.Spring : PanelSizingMode.Automatic; }
+            set { Label.Spring = value == PanelSizingMode.Spring; }
+        }
+
+        public PanelStyle Style
+        {
+            get { return style; }
+            set
+            {
+                style = value;
+                if (value == PanelStyle.Date) Text = DateTime.Now.ToShortDateString();
+                if (value == PanelStyle.Time) Text = DateTime.Now.ToShortTimeString();
+            }
+        }
+    }
+}

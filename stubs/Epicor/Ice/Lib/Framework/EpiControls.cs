@@ -56,9 +56,12 @@ namespace Ice.Lib.Framework
         public string EpiGuid { get; set; }
         public string EpiLabel { get; set; }
 
+        /// <summary>The value the text stands for.</summary>
+        protected virtual object BoundValue => Text;
+
         object IEpiBinding.Value
         {
-            get { return Text; }
+            get { return BoundValue; }
             set { Text = Convert.ToString(value); }
         }
 
@@ -74,37 +77,21 @@ namespace Ice.Lib.Framework
     }
 
     /// <summary>A numeric editor: its value is the number typed, or none when the text is not a number.</summary>
-    public class EpiNumericEditor : TextBox, ISupportInitialize, IEpiBinding
+    public class EpiNumericEditor : EpiTextBox
     {
         public bool AlwaysInEditMode { get; set; }
-        public Appearance Appearance { get; set; }
-        public string DBColumn { get; set; }
-        public string EpiBinding { get; set; }
-        public string EpiGuid { get; set; }
-        public string EpiLabel { get; set; }
         public string MaskInput { get; set; }
         public bool Nullable { get; set; }
         public char PromptChar { get; set; }
 
-        public object Value
+        protected override object BoundValue
         {
             get
             {
                 decimal number;
                 return decimal.TryParse(Text, out number) ? (object)number : null;
             }
-            set { Text = Convert.ToString(value); }
         }
-
-        event EventHandler IEpiBinding.ValueChanged
-        {
-            add { TextChanged += value; }
-            remove { TextChanged -= value; }
-        }
-
-        public void BeginInit() { }
-
-        public void EndInit() { }
     }
 
     public class EpiCheckBox : CheckBox, ISupportInitialize, IEpiBinding
@@ -212,8 +199,14 @@ namespace Ice.Lib.Framework
         }
     }
 
+    /// <summary>A grid of the view its EpiBinding names; like the grid it stands in for, it has no row for adding.</summary>
     public class EpiUltraGrid : DataGridView
     {
+        public EpiUltraGrid()
+        {
+            AllowUserToAddRows = false;
+        }
+
         public string[] BaseCurrencyCols { get; set; }
         public string[] DisabledColumns { get; set; }
         public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();

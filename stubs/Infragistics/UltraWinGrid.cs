@@ -5,11 +5,11 @@ using System.Collections.Generic;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum UltraComboStyle { DropDown, DropDownList }
+    public enum UltraComboStyle { DropDown }
 
-    public enum HeaderClickAction { Default, SortSingle }
+    public enum HeaderClickAction { SortSingle }
 
-    public enum ViewStyle { SingleBand, MultiBand }
+    public enum ViewStyle { MultiBand }
 
     public class UltraGridOverride
     {

@@ -10,11 +10,11 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition { Left, Right, Top, Bottom }
 
-    public enum DropDownArrowStyle { Standard, SeparateDropDownArrow, DropDownList }
+    public enum DropDownArrowStyle { SeparateDropDownArrow, DropDownList }
 
-    public enum StateButtonMenuDisplayStyle { DisplayCheckmark, Always }
+    public enum StateButtonMenuDisplayStyle { Always }
 
-    public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars }
+    public enum ToolDisplayStyle { ImageOnlyOnToolbars }
 
     public class AppearanceHolder
     {
@@ -111,7 +111,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public string Key { get; }
-        public string Text { get; set; }
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public Size FloatingSize { get; set; }

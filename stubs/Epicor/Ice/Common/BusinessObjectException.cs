@@ -5,6 +5,5 @@ namespace Ice.Common
 {
     public class BusinessObjectException : Exception
     {
-        public BusinessObjectException(string message) : base(message) { }
     }
 }

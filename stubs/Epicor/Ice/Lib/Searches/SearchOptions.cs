@@ -1,7 +1,7 @@
 // Stand-in for the ERP client's search options.
 namespace Ice.Lib.Searches
 {
-    public enum DataSetMode { RowsDataSet, FirstPageDataSet }
+    public enum DataSetMode { FirstPageDataSet }
 
     public class SearchOptions
     {

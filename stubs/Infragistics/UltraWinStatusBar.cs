@@ -10,12 +10,18 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public enum PanelStyle { Text, Date, Time }
 
-    /// <summary>A status bar docked at the bottom of its form, showing its panels.</summary>
+    /// <summary>A status bar docked at the bottom of its form, showing its panels; Date and Time panels keep to the clock.</summary>
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
+        private readonly Timer clock = new Timer { Interval = 1000, Enabled = true };
+
         public UltraStatusBar()
         {
             Panels.ItemAdded += panel => Items.Add(panel.Label);
+            clock.Tick += (sender, e) =>
+            {
+                foreach (UltraStatusPanel panel in Panels) panel.ShowClock();
+            };
         }
 
         public KeyedItems<UltraStatusPanel> Panels { get; } = new KeyedItems<UltraStatusPanel>(panel => panel.Key);
@@ -23,6 +29,12 @@ namespace Infragistics.Win.UltraWinStatusBar
         public void BeginInit() { }
 
         public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) clock.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>One panel of the status bar; its text shows at once, a Date or Time panel shows the date or time.</summary>
@@ -51,9 +63,14 @@ namespace Infragistics.Win.UltraWinStatusBar
             set
             {
                 style = value;
-                if (value == PanelStyle.Date) Text = DateTime.Now.ToShortDateString();
-                if (value == PanelStyle.Time) Text = DateTime.Now.ToShortTimeString();
+                ShowClock();
             }
+        }
+
+        internal void ShowClock()
+        {
+            if (style == PanelStyle.Date) Text = DateTime.Now.ToShortDateString();
+            if (style == PanelStyle.Time) Text = DateTime.Now.ToShortTimeString();
         }
     }
 }

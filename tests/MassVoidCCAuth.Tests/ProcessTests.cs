@@ -104,6 +104,8 @@ namespace MassVoidCCAuth.Tests
             Assert.Equal(5003, Row["Src_SDSPort"]);
             Assert.Equal(true, Row["Src_IsTest"]);
             Assert.Equal("secret", Row["Src_ProxyPwd"]);
+            Type("numSrcTimeOut", "9999999999");
+            Assert.Equal(DBNull.Value, Row["Src_TimeOut"]);
 
             Row["Src_Partner"] = "PayPal";
             Row["Src_TimeOut"] = 45;
@@ -287,20 +289,23 @@ namespace MassVoidCCAuth.Tests
         public void AuthorizationsListTheCompanysRowsAndRefreshReadsThemAgain()
         {
             DataGridView grid = Find<DataGridView>("grdCreditTran");
-            Func<string[]> shown = () => grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells["TranNum"].Value).ToArray();
-            Assert.Equal(new[] { "1001", "1002", "1003" }, shown());
+            Func<int[]> shown = () => grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToInt32(row.Cells["TranNum"].Value)).ToArray();
+            Assert.Equal(new[] { 1001, 1002, 1003 }, shown());
 
             DataTable serverRows = Server.Data.Tables["CreditTran"];
             DataRow added = serverRows.NewRow();
             added["Company"] = "EPIC06";
-            added["TranNum"] = "1004";
+            added["TranNum"] = 1004;
             serverRows.Rows.Add(added);
             Assert.Equal(3, shown().Length);
 
             Find<TabControl>("tabSheets").SelectedIndex = 1;
             Find<Button>("btnRefresh").PerformClick();
 
-            Assert.Equal(new[] { "1001", "1002", "1003", "1004" }, shown());
+            Assert.Equal(new[] { 1001, 1002, 1003, 1004 }, shown());
+
+            grid.Sort(grid.Columns["TranTotal"], System.ComponentModel.ListSortDirection.Ascending);
+            Assert.Equal(new[] { 1004, 1003, 1001, 1002 }, shown());
         }
 
         [Fact]

@@ -21,6 +21,12 @@ namespace Erp.Server
             DataTable schedules = Data.Tables.Add("AgentSched");
             schedules.Columns.Add("AgentSchedNum", typeof(int));
             schedules.Columns.Add("SchedDesc", typeof(string));
+            // The credit card transactions' columns in the data file's order, up to its last number: numbers and amounts sort as such.
+            DataTable creditTrans = Data.Tables.Add("CreditTran");
+            foreach (string name in new[] { "Company", "TranDate", "TranTime", "TranNum", "TranType", "TranTotal", "DocTranTotal", "PNRef", "AuthCode", "Result", "ResponseMsg", "OrderNum" })
+            {
+                creditTrans.Columns.Add(name, name.EndsWith("Num") ? typeof(int) : name.EndsWith("Total") ? typeof(decimal) : typeof(string));
+            }
             Data.ReadXml(dataFile, XmlReadMode.InferSchema);
         }
 

@@ -76,7 +76,7 @@ namespace Ice.Lib.Framework
         public void EndInit() { }
     }
 
-    /// <summary>A numeric editor: its value is the number typed, or none when the text is not a number.</summary>
+    /// <summary>A numeric editor of whole numbers: its value is the number typed, or none when the text is not a whole number.</summary>
     public class EpiNumericEditor : EpiTextBox
     {
         public bool AlwaysInEditMode { get; set; }
@@ -88,8 +88,8 @@ namespace Ice.Lib.Framework
         {
             get
             {
-                decimal number;
-                return decimal.TryParse(Text, out number) ? (object)number : null;
+                int number;
+                return int.TryParse(Text, out number) ? (object)number : null;
             }
         }
     }

@@ -119,8 +119,8 @@ namespace MassVoidCCAuth.Tests
         public void TargetGatewayValuesLandInTheirTargetColumns()
         {
             Find<EpiUltraCombo>("cmbTargetGateway").SelectedIndex = 2;
-            Type("txtTargetMerchant", "user7");
-            Type("txtTargetUser", "vendor7");
+            Type("txtTargetUser", "user7");
+            Type("txtTargetVendor", "vendor7");
             Type("numTargetTimeOut", "30");
             Find<CheckBox>("chkTargetTest").Checked = true;
 

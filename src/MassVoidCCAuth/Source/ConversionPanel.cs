@@ -78,9 +78,9 @@ namespace Erp.UI.Proc.MassVoidCCAuth
         private EpiLabel lblTargetFDMSGroupID;
         private EpiCheckBox chkTargetTest;
         private EpiLabel lblTargetTest;
-        private EpiTextBox txtTargetMerchant;
-        public EpiLabel lblTargetUser;
         private EpiTextBox txtTargetUser;
+        public EpiLabel lblTargetUser;
+        private EpiTextBox txtTargetVendor;
         public EpiLabel lblTargetVendor;
         private EpiTextBox txtTargetPassword;
         private EpiLabel lblTargetPassword;
@@ -297,9 +297,9 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.lblTargetFDMSGroupID = new Ice.Lib.Framework.EpiLabel();
             this.chkTargetTest = new Ice.Lib.Framework.EpiCheckBox();
             this.lblTargetTest = new Ice.Lib.Framework.EpiLabel();
-            this.txtTargetMerchant = new Ice.Lib.Framework.EpiTextBox();
-            this.lblTargetUser = new Ice.Lib.Framework.EpiLabel();
             this.txtTargetUser = new Ice.Lib.Framework.EpiTextBox();
+            this.lblTargetUser = new Ice.Lib.Framework.EpiLabel();
+            this.txtTargetVendor = new Ice.Lib.Framework.EpiTextBox();
             this.lblTargetVendor = new Ice.Lib.Framework.EpiLabel();
             this.txtTargetPassword = new Ice.Lib.Framework.EpiTextBox();
             this.lblTargetPassword = new Ice.Lib.Framework.EpiLabel();
@@ -368,8 +368,8 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetTPP)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetFDMSGroupID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkTargetTest)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTargetMerchant)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetUser)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTargetVendor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetPassword)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetPartner)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numTargetHostPort)).BeginInit();
@@ -1176,9 +1176,9 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.grbTargetPartner.Controls.Add(this.lblTargetFDMSGroupID);
             this.grbTargetPartner.Controls.Add(this.chkTargetTest);
             this.grbTargetPartner.Controls.Add(this.lblTargetTest);
-            this.grbTargetPartner.Controls.Add(this.txtTargetMerchant);
-            this.grbTargetPartner.Controls.Add(this.lblTargetUser);
             this.grbTargetPartner.Controls.Add(this.txtTargetUser);
+            this.grbTargetPartner.Controls.Add(this.lblTargetUser);
+            this.grbTargetPartner.Controls.Add(this.txtTargetVendor);
             this.grbTargetPartner.Controls.Add(this.lblTargetVendor);
             this.grbTargetPartner.Controls.Add(this.txtTargetPassword);
             this.grbTargetPartner.Controls.Add(this.lblTargetPassword);
@@ -1345,19 +1345,19 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.lblTargetTest.TabIndex = 18;
             resources.ApplyResources(this.lblTargetTest, "lblTargetTest");
             // 
-            // txtTargetMerchant
+            // txtTargetUser
             // 
             resources.ApplyResources(appearance60, "appearance58");
-            this.txtTargetMerchant.Appearance = appearance60;
-            this.txtTargetMerchant.AutoSize = false;
-            this.txtTargetMerchant.DBColumn = "Tgt_PartnerUser";
-            this.txtTargetMerchant.EpiBinding = "ReportParam.Tgt_PartnerUser";
-            this.txtTargetMerchant.EpiGuid = "52e5d576-9d50-4908-89df-f2218ed8995f";
-            this.txtTargetMerchant.EpiLabel = "lblTargetUser";
-            this.txtTargetMerchant.Location = new System.Drawing.Point(198, 68);
-            this.txtTargetMerchant.Name = "txtTargetMerchant";
-            this.txtTargetMerchant.Size = new System.Drawing.Size(162, 20);
-            this.txtTargetMerchant.TabIndex = 5;
+            this.txtTargetUser.Appearance = appearance60;
+            this.txtTargetUser.AutoSize = false;
+            this.txtTargetUser.DBColumn = "Tgt_PartnerUser";
+            this.txtTargetUser.EpiBinding = "ReportParam.Tgt_PartnerUser";
+            this.txtTargetUser.EpiGuid = "52e5d576-9d50-4908-89df-f2218ed8995f";
+            this.txtTargetUser.EpiLabel = "lblTargetUser";
+            this.txtTargetUser.Location = new System.Drawing.Point(198, 68);
+            this.txtTargetUser.Name = "txtTargetUser";
+            this.txtTargetUser.Size = new System.Drawing.Size(162, 20);
+            this.txtTargetUser.TabIndex = 5;
             // 
             // lblTargetUser
             // 
@@ -1371,19 +1371,19 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.lblTargetUser.TabIndex = 4;
             resources.ApplyResources(this.lblTargetUser, "lblTargetUser");
             // 
-            // txtTargetUser
+            // txtTargetVendor
             // 
             resources.ApplyResources(appearance62, "appearance60");
-            this.txtTargetUser.Appearance = appearance62;
-            this.txtTargetUser.AutoSize = false;
-            this.txtTargetUser.DBColumn = "Tgt_PartnerVendor";
-            this.txtTargetUser.EpiBinding = "ReportParam.Tgt_PartnerVendor";
-            this.txtTargetUser.EpiGuid = "55b43ca7-0651-417b-b798-3cb57f2c5553";
-            this.txtTargetUser.EpiLabel = "lblTargetVendor";
-            this.txtTargetUser.Location = new System.Drawing.Point(198, 92);
-            this.txtTargetUser.Name = "txtTargetUser";
-            this.txtTargetUser.Size = new System.Drawing.Size(162, 20);
-            this.txtTargetUser.TabIndex = 7;
+            this.txtTargetVendor.Appearance = appearance62;
+            this.txtTargetVendor.AutoSize = false;
+            this.txtTargetVendor.DBColumn = "Tgt_PartnerVendor";
+            this.txtTargetVendor.EpiBinding = "ReportParam.Tgt_PartnerVendor";
+            this.txtTargetVendor.EpiGuid = "55b43ca7-0651-417b-b798-3cb57f2c5553";
+            this.txtTargetVendor.EpiLabel = "lblTargetVendor";
+            this.txtTargetVendor.Location = new System.Drawing.Point(198, 92);
+            this.txtTargetVendor.Name = "txtTargetVendor";
+            this.txtTargetVendor.Size = new System.Drawing.Size(162, 20);
+            this.txtTargetVendor.TabIndex = 7;
             // 
             // lblTargetVendor
             // 
@@ -1788,8 +1788,8 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetTPP)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetFDMSGroupID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkTargetTest)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTargetMerchant)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetUser)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTargetVendor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetPassword)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTargetPartner)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numTargetHostPort)).EndInit();

@@ -142,7 +142,7 @@ namespace MassVoidCCAuth.Tests
             Type("txtSrcHostAddr", "pay.example.test");
             Type("numSrcHostPort", "443");
             Type("numSrcSDSPort", "5003");
-            Type("txtSrcFDMSGoupID", "G42");
+            Type("txtSrcFDMSGroupID", "G42");
             Find<CheckBox>("chkSrcTest").Checked = true;
 
             Click("MainMenu", "CopyTargetTool");

@@ -33,7 +33,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
         private EpiTextBox txtSrcProcessor;
         private EpiLabel lblSrcProcessor;
         private EpiTextBox txtSrcTPPID;
-        private EpiTextBox txtSrcFDMSGoupID;
+        private EpiTextBox txtSrcFDMSGroupID;
         private EpiLabel lblSrcTPPID;
         private EpiLabel lblSrcFDMSGroupID;
         private EpiCheckBox chkSrcTest;
@@ -101,7 +101,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
         private EpiCheckBox chkConvertTokens;
         private EpiLabel lblConvertTokens;
         private EpiLabel lblRecurring;
-        private EpiLabel lblShedule;
+        private EpiLabel lblSchedule;
         public EpiUltraCombo cboSchedule;
         private EpiCheckBox chkRecurring;
         private EpiGroupBox grbConfig;
@@ -252,7 +252,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.txtSrcProcessor = new Ice.Lib.Framework.EpiTextBox();
             this.lblSrcProcessor = new Ice.Lib.Framework.EpiLabel();
             this.txtSrcTPPID = new Ice.Lib.Framework.EpiTextBox();
-            this.txtSrcFDMSGoupID = new Ice.Lib.Framework.EpiTextBox();
+            this.txtSrcFDMSGroupID = new Ice.Lib.Framework.EpiTextBox();
             this.lblSrcTPPID = new Ice.Lib.Framework.EpiLabel();
             this.lblSrcFDMSGroupID = new Ice.Lib.Framework.EpiLabel();
             this.chkSrcTest = new Ice.Lib.Framework.EpiCheckBox();
@@ -320,7 +320,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.chkConvertTokens = new Ice.Lib.Framework.EpiCheckBox();
             this.lblConvertTokens = new Ice.Lib.Framework.EpiLabel();
             this.lblRecurring = new Ice.Lib.Framework.EpiLabel();
-            this.lblShedule = new Ice.Lib.Framework.EpiLabel();
+            this.lblSchedule = new Ice.Lib.Framework.EpiLabel();
             this.cboSchedule = new Ice.Lib.Framework.EpiUltraCombo();
             this.chkRecurring = new Ice.Lib.Framework.EpiCheckBox();
             this.grbConfig = new Ice.Lib.Framework.EpiGroupBox();
@@ -342,7 +342,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSCustomerID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcProcessor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcTPPID)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSGoupID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSGroupID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSrcTest)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcUser)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcVendor)).BeginInit();
@@ -607,7 +607,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.grpPartnerInfo.Controls.Add(this.txtSrcProcessor);
             this.grpPartnerInfo.Controls.Add(this.lblSrcProcessor);
             this.grpPartnerInfo.Controls.Add(this.txtSrcTPPID);
-            this.grpPartnerInfo.Controls.Add(this.txtSrcFDMSGoupID);
+            this.grpPartnerInfo.Controls.Add(this.txtSrcFDMSGroupID);
             this.grpPartnerInfo.Controls.Add(this.lblSrcTPPID);
             this.grpPartnerInfo.Controls.Add(this.lblSrcFDMSGroupID);
             this.grpPartnerInfo.Controls.Add(this.chkSrcTest);
@@ -719,19 +719,19 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.txtSrcTPPID.Size = new System.Drawing.Size(162, 20);
             this.txtSrcTPPID.TabIndex = 15;
             // 
-            // txtSrcFDMSGoupID
+            // txtSrcFDMSGroupID
             // 
             resources.ApplyResources(appearance20, "appearance19");
-            this.txtSrcFDMSGoupID.Appearance = appearance20;
-            this.txtSrcFDMSGoupID.AutoSize = false;
-            this.txtSrcFDMSGoupID.DBColumn = "Src_FDMSGroupID";
-            this.txtSrcFDMSGoupID.EpiBinding = "ReportParam.Src_FDMSGroupID";
-            this.txtSrcFDMSGoupID.EpiGuid = "01712a34-67a9-462d-8430-38d19ab9a7bc";
-            this.txtSrcFDMSGoupID.EpiLabel = "lblSrcFDMSGroupID";
-            this.txtSrcFDMSGoupID.Location = new System.Drawing.Point(198, 140);
-            this.txtSrcFDMSGoupID.Name = "txtSrcFDMSGoupID";
-            this.txtSrcFDMSGoupID.Size = new System.Drawing.Size(162, 20);
-            this.txtSrcFDMSGoupID.TabIndex = 11;
+            this.txtSrcFDMSGroupID.Appearance = appearance20;
+            this.txtSrcFDMSGroupID.AutoSize = false;
+            this.txtSrcFDMSGroupID.DBColumn = "Src_FDMSGroupID";
+            this.txtSrcFDMSGroupID.EpiBinding = "ReportParam.Src_FDMSGroupID";
+            this.txtSrcFDMSGroupID.EpiGuid = "01712a34-67a9-462d-8430-38d19ab9a7bc";
+            this.txtSrcFDMSGroupID.EpiLabel = "lblSrcFDMSGroupID";
+            this.txtSrcFDMSGroupID.Location = new System.Drawing.Point(198, 140);
+            this.txtSrcFDMSGroupID.Name = "txtSrcFDMSGroupID";
+            this.txtSrcFDMSGroupID.Size = new System.Drawing.Size(162, 20);
+            this.txtSrcFDMSGroupID.TabIndex = 11;
             // 
             // lblSrcTPPID
             // 
@@ -1645,17 +1645,17 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.lblRecurring.TabIndex = 3;
             resources.ApplyResources(this.lblRecurring, "lblRecurring");
             // 
-            // lblShedule
+            // lblSchedule
             // 
             resources.ApplyResources(appearance81, "appearance77");
-            this.lblShedule.Appearance = appearance81;
-            this.lblShedule.EpiGuid = "12b81853-3295-4654-ae39-e1904a034b44";
-            this.lblShedule.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.lblShedule.Location = new System.Drawing.Point(71, 48);
-            this.lblShedule.Name = "lblShedule";
-            this.lblShedule.Size = new System.Drawing.Size(98, 20);
-            this.lblShedule.TabIndex = 0;
-            resources.ApplyResources(this.lblShedule, "lblShedule");
+            this.lblSchedule.Appearance = appearance81;
+            this.lblSchedule.EpiGuid = "12b81853-3295-4654-ae39-e1904a034b44";
+            this.lblSchedule.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.lblSchedule.Location = new System.Drawing.Point(71, 48);
+            this.lblSchedule.Name = "lblSchedule";
+            this.lblSchedule.Size = new System.Drawing.Size(98, 20);
+            this.lblSchedule.TabIndex = 0;
+            resources.ApplyResources(this.lblSchedule, "lblSchedule");
             // 
             // cboSchedule
             // 
@@ -1670,7 +1670,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.cboSchedule.DropDownStyle = Infragistics.Win.UltraWinGrid.UltraComboStyle.DropDown;
             this.cboSchedule.EpiBinding = "ReportParam.AgentSchedNum";
             this.cboSchedule.EpiGuid = "a2447d43-9fd1-44ac-b8a5-784d7c478738";
-            this.cboSchedule.EpiLabel = "lblShedule";
+            this.cboSchedule.EpiLabel = "lblSchedule";
             this.cboSchedule.Location = new System.Drawing.Point(172, 46);
             this.cboSchedule.Name = "cboSchedule";
             this.cboSchedule.RetrieveOnActivate = false;
@@ -1694,7 +1694,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             this.grbConfig.Controls.Add(this.txtPayGateServer);
             this.grbConfig.Controls.Add(this.lblPayGateServer);
             this.grbConfig.Controls.Add(this.lblRecurring);
-            this.grbConfig.Controls.Add(this.lblShedule);
+            this.grbConfig.Controls.Add(this.lblSchedule);
             this.grbConfig.Controls.Add(this.chkRecurring);
             this.grbConfig.Controls.Add(this.cboSchedule);
             this.grbConfig.EpiGuid = "7ea3c9fb-d955-40f4-a909-6cafa33cf1ac";
@@ -1760,7 +1760,7 @@ namespace Erp.UI.Proc.MassVoidCCAuth
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSCustomerID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcProcessor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcTPPID)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSGoupID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSrcFDMSGroupID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSrcTest)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcUser)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSrcVendor)).EndInit();
